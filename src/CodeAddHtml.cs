@@ -253,7 +253,7 @@ namespace HtmlTool
         sw.WriteLine("   </tbody>                              ");
         boot();
     }
-    public static void twgb()
+    public static void twbg()
     {
         head();
         sw.WriteLine("   <table class='table table-striped'>     ");
