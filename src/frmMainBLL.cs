@@ -41,6 +41,7 @@ namespace HtmlTool
             //修改gbfunction的文本
             gbfunction.Text = "功能区     您当前选择的是标题";
             showCode = "title";
+            switc = 0;
         }
 
         /// <summary>
@@ -69,6 +70,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是内连子标题";
             showCode = "nlzbt";
+            switc = 0;
         }
 
         /// <summary>
@@ -79,6 +81,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是引导主体副本";
             showCode = "ydztft";
+            switc = 0;
         }
         /// <summary>
         /// ——突出显示文字
@@ -88,6 +91,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是使段落突出显示";
             showCode = "sdltcxs";
+            switc = 0;
         }
         /// <summary>
         ///——设定小文本
@@ -97,6 +101,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设定小文本";
             showCode = "sdxwb";
+            switc = 0;
         }
         /// <summary>
         /// ——左对齐 
@@ -106,6 +111,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设定文本左对齐";
             showCode = "sdwbzdq";
+            switc = 0;
         }
         /// <summary>
         /// ——居中对齐 
@@ -115,6 +121,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设定文本居中对齐";
             showCode = "sdwbzdq";
+            switc = 0;
         }
         /// <summary>
         /// ——右对齐 
@@ -124,6 +131,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设定文本右对齐";
             showCode = "sdwbzdq";
+            switc = 0;
         }
         /// <summary>
         ///—— 自动换行
@@ -133,6 +141,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是文字自动换行";
             showCode = "sdwbzdq";
+            switc = 0;
         }
         /// <summary>
         /// ——强调
@@ -142,6 +151,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是强调";
             showCode = "qd";
+            switc = 0;
         }
         /// <summary>
         ///—— 地址
@@ -151,6 +161,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是地址";
             showCode = "dz";
+            switc = 0;
         }
         /// <summary>
         /// ——列表
@@ -160,6 +171,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是列表";
             showCode = "lb";
+            switc = 0;
         }
         /// <summary>
         /// ——引用
@@ -169,6 +181,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是引用";
             showCode = "yy";
+            switc = 0;
         }
         /// <summary>
         /// ——缩写
@@ -178,6 +191,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是缩写";
             showCode = "sx";
+            switc = 0;
         }
         /// <summary>
         /// ——字母大小写设置
@@ -187,6 +201,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置字母大小写";
             showCode = "sszzmdxx";
+            switc = 0;
         }
 
         /// <summary>
@@ -197,6 +212,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置元素可滚动";
             showCode = "ysgd";
+            switc = 0;
         }
         /// <summary>
         /// ——设置css3的内容
@@ -207,6 +223,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置简单表格";
             showCode = "jbbg";
+            switc = 0;
         }
         /// <summary>
         /// ——条纹表格
@@ -216,6 +233,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置条纹表格";
             showCode = "twbg";
+            switc = 0;
         }
         /// <summary>
         /// — 边框表格
@@ -225,6 +243,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置边框表格";
             showCode = "bkbg";
+            switc = 0;
         }
         /// <summary>
         /// — 悬停表格
@@ -234,6 +253,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置悬停表格";
             showCode = "xtbg";
+            switc = 0;
         }
         /// <summary>
         /// — 精简表格
@@ -243,6 +263,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置精简表格";
             showCode = "jjbg";
+            switc = 0;
         }
         /// <summary>
         /// — 设置上下文表格 
@@ -252,6 +273,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置上下文表格";
             showCode = "sxwbg";
+            switc = 0;
         }
         /// <summary>
         /// ——设置响应式表格
@@ -261,6 +283,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置相应式表格";
             showCode = "xysbg";
+            switc = 0;
         }
         /// <summary>
         /// ——设置基本表单
@@ -270,6 +293,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置基本表单";
             showCode = "jbbd";
+            switc = 0;
         }
         /// <summary>
         /// ——设置内连表单
@@ -279,6 +303,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置内连表单";
             showCode = "nlbd";
+            switc = 0;
         }
         /// <summary>
         /// ——设置水平表单
@@ -288,6 +313,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置水平表单";
             showCode = "spbd";
+            switc = 0;
         }
         /// <summary>
         /// ——设置输入框
@@ -297,6 +323,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置输入框";
             showCode = "srk";
+            switc = 0;
         }
         /// <summary>
         /// ——设置文本框
@@ -306,6 +333,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置文本框";
             showCode = "wbk";
+            switc = 0;
         }
         /// <summary>
         /// ——设置复选框
@@ -315,6 +343,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置复选框";
             showCode = "fxk";
+            switc = 0;
         }
         /// <summary>
         /// ——设置单选框
@@ -324,6 +353,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置单选框";
             showCode = "fxk";
+            switc = 0;
         }
         /// <summary>
         /// ——设置静态控件
@@ -333,6 +363,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置静态控件";
             showCode = "jtkj";
+            switc = 0;
         }
         /// <summary>
         /// ——设置空间状态
@@ -342,6 +373,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置空间状态";
             showCode = "kjzt";
+            switc = 0;
         }
         /// <summary>
         /// ——设置控件大小
@@ -351,6 +383,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置控件大小";
             showCode = "kjdx";
+            switc = 0;
         }
         /// <summary>
         /// ——设置帮助文本
@@ -360,6 +393,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置帮助文本";
             showCode = "bzwb";
+            switc = 0;
         }
         /// <summary>
         /// ——设置选择框
@@ -369,6 +403,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置选择框";
             showCode = "xzk";
+            switc = 0;
         }
         /// <summary>
         /// ——设置按钮样式
@@ -378,6 +413,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置按钮样式";
             showCode = "anys";
+            switc = 0;
         }
         /// <summary>
         /// ——设置按钮大小
@@ -387,6 +423,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置按钮大小";
             showCode = "andx";
+            switc = 0;
         }
         /// <summary>
         /// ——设置按钮激活
@@ -396,6 +433,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置按钮激活";
             showCode = "anjh";
+            switc = 0;
         }
         /// <summary>
         /// ——设置按钮禁用
@@ -405,6 +443,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置按钮禁用";
             showCode = "anjy";
+            switc = 0;
         }
         /// <summary>
         /// ——设置按钮标签
@@ -414,6 +453,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是设置按钮标签";
             showCode = "anbq";
+            switc = 0;
         }
         /// <summary>
         /// ——图片添加圆角
@@ -423,6 +463,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是图片添加圆角";
             showCode = "tptjyj";
+            switc = 0;
         }
         /// <summary>
         /// ——图片变为圆形
@@ -432,6 +473,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是图片变为圆形";
             showCode = "tpbwyx";
+            switc = 0;
         }
         /// <summary>
         /// 略缩图功能
@@ -441,6 +483,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是缩略图功能";
             showCode = "sltgn";
+            switc = 0;
         }
         /// <summary>
         /// ——图片响应式
@@ -450,6 +493,7 @@ namespace HtmlTool
         {
             gbfunction.Text = "功能区     您当前选择的是图片响应式";
             showCode = "tpxys";
+            switc = 0;
         }
 
         /// <summary>

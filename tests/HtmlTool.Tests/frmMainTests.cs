@@ -41,6 +41,12 @@ namespace HtmlTool.Tests
 
                 Assert.Equal("功能区     您当前选择的是设置条纹表格", Field<GroupBox>(main, "gbfunction").Text);
                 Assert.Equal("twbg", frmMainBLL.showCode);
+
+                //辅助类的开关在选中其他效果后关上
+                Field<ToolStripMenuItem>(main, "tsmiWbmuted").PerformClick();
+                Assert.Equal(1, frmMainBLL.switc);
+                Field<ToolStripMenuItem>(main, "tsmiSetTitle").PerformClick();
+                Assert.Equal(0, frmMainBLL.switc);
             }
         }
 
