@@ -5,9 +5,7 @@ namespace HtmlTool
 {
     public class CodeAddHtml
     {
-        static string baseDir = AppDomain.CurrentDomain.BaseDirectory;
-        static string baseDirSlashed = baseDir.Replace("\\", "/");
-        public static string url = "file:///" + baseDirSlashed + "temp/Log.html";
+        public static string url = "file:///" + AppDomain.CurrentDomain.BaseDirectory.Replace("\\", "/") + "temp/Log.html";
         static FileStream aFile;
         static StreamWriter sw;
 
