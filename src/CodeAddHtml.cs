@@ -29,7 +29,7 @@ namespace HtmlTool
             sw.WriteLine("<!--以下代码文字部分自行修改-->");
             sw.WriteLine("<body>");
         }
-        public static void boot()
+        public static void foot()
         {
             sw.WriteLine("</body>");
             sw.WriteLine("</html>");
@@ -43,7 +43,7 @@ namespace HtmlTool
             sw.WriteLine("<h3>我是标题3 h3</h3>");
             sw.WriteLine("<h4>我是标题4 h4</h4>");
             sw.WriteLine("<h5>我是标题5 h5</h5>");
-            boot();
+            foot();
         }
         public static void nlzbt()
         {
@@ -54,14 +54,14 @@ namespace HtmlTool
             sw.WriteLine("<h4>我是标题2 h2. <small>我是副标题2 h2</small></h4>");
             sw.WriteLine("<h5>我是标题2 h2. <small>我是副标题2 h2</small></h5>");
             sw.WriteLine("<h6>我是标题2 h2. <small>我是副标题2 h2</small></h6>");
-           boot();
+           foot();
         }
         public static void ydztft() {
             head();
             sw.WriteLine("<hr>");
             sw.WriteLine("<h2>引导主体副本</h2>");
             sw.WriteLine("<p class='lead'>这是一个演示引导主体副本用法的实例。这是一个演示引导主体副本用法的实例。这是一个演示引导主体副本用法的实例。这是一个演示引导主体副本用法的实例。这是一个演示引导主体副本用法的实例。这是一个演示引导主体副本用法的实例。这是一个演示引导主体副本用法的实例。这是一个演示引导主体副本用法的实例。</p>");
-            boot();
+            foot();
         }
     public static void sdltcxs(){
         head();
@@ -71,7 +71,7 @@ namespace HtmlTool
         sw.WriteLine("  <p class='lead'>这是个文字突出的段落。</p>");
         sw.WriteLine("<p>这是一个普通的段落。</p>");
         sw.WriteLine("</div>");
-        boot();
+        foot();
     }
     public static void sdxwb()
     {
@@ -82,7 +82,7 @@ namespace HtmlTool
         sw.WriteLine("  <p class='small'>这是个文字更小。</p>        ");
         sw.WriteLine("  <p>这是一个普通的段落。</p>                  ");
         sw.WriteLine("</div>");
-        boot(); 
+        foot(); 
     }
     public static void sdwbzdq()
     {
@@ -96,7 +96,7 @@ namespace HtmlTool
         sw.WriteLine("   <p class='text-nowrap'>该段落不会根据屏幕的大小对超出屏幕的文字进行换行。</p>                         ");
         sw.WriteLine("   <p><strong>提示:</strong> 尝试重置浏览器大写查看 text-justify” 和 “text-nowrap” 段落的效果。</p> ");
         sw.WriteLine(" </div>                                                                                                  ");
-        boot();
+        foot();
     }
     public static void qd()
     {
@@ -113,7 +113,7 @@ namespace HtmlTool
         sw.WriteLine("  <p class='text-info'>本行内容带有一个 info class</p>              ");
         sw.WriteLine("  <p class='text-warning'>本行内容带有一个 warning class</p>        ");
         sw.WriteLine("  <p class='text-danger'>本行内容带有一个 danger class</p>          ");
-        boot();
+        foot();
     }
     public static void dz()
     {
@@ -129,7 +129,7 @@ namespace HtmlTool
         sw.WriteLine("    <strong>Full Name</strong><br>                             ");
         sw.WriteLine("    <a href='mailto:#'>mailto@somedomain.com</a>               ");
         sw.WriteLine("  </address>                                                   ");
-        boot();
+        foot();
     }
     public static void lb()
     {
@@ -176,7 +176,7 @@ namespace HtmlTool
         sw.WriteLine("   <dt>Description 2</dt>          ");
         sw.WriteLine("   <dd>Item 2</dd>                 ");
         sw.WriteLine(" </dl>                             ");
-        boot();
+        foot();
     }
     public static void yy()
     {
@@ -185,14 +185,14 @@ namespace HtmlTool
         sw.WriteLine(" 这是一个默认的引用实例。这是一个默认的引用实例。这是一个默认的引用实例。这是一个默认的引用实例。这是一个默认的引用实例。这是一个默认的引用实例。这是一个默认的引用实例。这是一个默认的引用实例。</p></blockquote>            ");
         sw.WriteLine(" <blockquote>这是一个带有源标题的引用。<small>Someone famous in <cite title='Source Title'>Source Title</cite></small></blockquote>                                                                                           ");
         sw.WriteLine(" <blockquote class='pull-right'>这是一个向右对齐的引用。<small>Someone famous in <cite title='Source Title'>Source Title</cite></small></blockquote>                                                                          ");
-        boot();
+        foot();
     }
     public static void sx()
     {
        head();
         sw.WriteLine("  <abbr title='World Wide Web'>WWW</abbr><br>                        ");
         sw.WriteLine("  <abbr title='Real Simple Syndication' class='initialism'>RSS</abbr>");
-        boot();
+        foot();
     }
     public static void sszzmdxx()
     {
@@ -203,7 +203,7 @@ namespace HtmlTool
         sw.WriteLine("      <p class='text-uppercase'>Uppercased text（大写文本）.</p>              ");
         sw.WriteLine("      <p class='text-capitalize'>Capitalized text（首字母大写文本）.</p>      ");
         sw.WriteLine("    </div> ");
-        boot();
+        foot();
     }
     public static void ysgd()
     {
@@ -226,7 +226,7 @@ namespace HtmlTool
         sw.WriteLine(" 	line breaks.                       ");
         sw.WriteLine(" 	</pre>                             ");
         sw.WriteLine("  </div>                                ");
-        boot();
+        foot();
     }
     public static void jbbg()
     {
@@ -249,7 +249,7 @@ namespace HtmlTool
         sw.WriteLine("         <td>Mumbai</td>                 ");
         sw.WriteLine("      </tr>                              ");
         sw.WriteLine("   </tbody>                              ");
-        boot();
+        foot();
     }
     public static void twbg()
     {
@@ -281,7 +281,7 @@ namespace HtmlTool
         sw.WriteLine("         </tr>                             ");
         sw.WriteLine("      </tbody>                             ");
         sw.WriteLine("   </table>                                ");
-        boot();
+        foot();
     }
     public static void bkbg()
     {
@@ -313,7 +313,7 @@ namespace HtmlTool
         sw.WriteLine("           </tr>                                  ");
         sw.WriteLine("        </tbody>                                  ");
         sw.WriteLine("     </table>                                     ");
-        boot();
+        foot();
     }
     public static void xtbg()
     {   head();
@@ -344,7 +344,7 @@ namespace HtmlTool
         sw.WriteLine("            </tr>                            ");
         sw.WriteLine("         </tbody>                            ");
         sw.WriteLine("      </table>                               ");
-        boot();
+        foot();
     }
     public static void jjbg()
     {
@@ -376,7 +376,7 @@ namespace HtmlTool
         sw.WriteLine("        </tr>                                ");
         sw.WriteLine("     </tbody>                                ");
         sw.WriteLine("  </table>                                   ");
-        boot();
+        foot();
     }
     public static void sxwbg()
     {
@@ -413,7 +413,7 @@ namespace HtmlTool
         sw.WriteLine("         </tr>                            ");
         sw.WriteLine("      </tbody>                            ");
         sw.WriteLine("   </table>                               ");
-        boot();
+        foot();
     }
     public static void xysbg(){
         head();
@@ -451,7 +451,7 @@ namespace HtmlTool
         sw.WriteLine("       </tbody>                                  ");
         sw.WriteLine("    </table>                                     ");
         sw.WriteLine(" </div>  	                                       ");
-        boot();
+        foot();
     }
     public static void jbbd()
     {
@@ -474,7 +474,7 @@ namespace HtmlTool
         sw.WriteLine("       </div>                                                                 ");
         sw.WriteLine("       <button type='submit' class='btn btn-default'>提交</button>            ");
         sw.WriteLine("    </form>                                                                   ");
-        boot();
+        foot();
     }
     public static void nlbd()
     {
@@ -496,7 +496,7 @@ namespace HtmlTool
         sw.WriteLine("		   </div>                                                         ");
         sw.WriteLine("		   <button type='submit' class='btn btn-default'>提交</button>    ");
         sw.WriteLine("	    </form>                                                           ");
-        boot();
+        foot();
     }
     public static void spbd()
     {
@@ -531,7 +531,7 @@ namespace HtmlTool
         sw.WriteLine("         </div>                                                              ");
         sw.WriteLine("      </div>                                                                 ");
         sw.WriteLine("   </form>                                                                   ");
-        boot();
+        foot();
     }
     public static void srk()
     { head();
@@ -541,7 +541,7 @@ namespace HtmlTool
         sw.WriteLine("      <input type='text' class='form-control' placeholder='文本输入'>     ");
         sw.WriteLine("    </div>                                                                ");
         sw.WriteLine("   </form>                                                                ");
-        boot();
+        foot();
     }
     public static void wbk()
     { 
@@ -552,7 +552,7 @@ namespace HtmlTool
         sw.WriteLine("       <textarea class='form-control' rows='3'></textarea>      ");
         sw.WriteLine("     </div>                                                     ");
         sw.WriteLine("   </form>                                                      ");
-        boot();
+        foot();
     }
     public static void fxk()
     {
@@ -598,7 +598,7 @@ namespace HtmlTool
         sw.WriteLine("               value='option2'> 选项 2                                                       ");
         sw.WriteLine("         </label>                                                                            ");
         sw.WriteLine("      </div>                                                                                 ");
-        boot();
+        foot();
     }
     public static void jtkj()
     {
@@ -618,7 +618,7 @@ namespace HtmlTool
         sw.WriteLine("         </div>                                                                     ");
         sw.WriteLine("       </div>                                                                       ");
         sw.WriteLine("     </form>   ");
-        boot();
+        foot();
     }
     public static void kjzt()
     {
@@ -686,7 +686,7 @@ namespace HtmlTool
         sw.WriteLine("         </div>                                                                       ");
         sw.WriteLine("      </div>                                                                          ");
         sw.WriteLine("   </form>                                                                            ");
-        boot();
+        foot();
     }
     public static void kjdx()
     {
@@ -735,7 +735,7 @@ namespace HtmlTool
         sw.WriteLine("          </div>                                                                         ");
         sw.WriteLine("       </div>                                                                            ");
         sw.WriteLine("    </form>                                                                              ");
-        boot();
+        foot();
     }
     public static void bzwb()
     {
@@ -746,7 +746,7 @@ namespace HtmlTool
         sw.WriteLine("	 <span class='help-block'>一个较长的帮助文本块，超过一行，   ");
         sw.WriteLine("	 需要扩展到下一行。本实例中的帮助文本总共有两行。</span>     ");
         sw.WriteLine(" </form>                                                        ");
-        boot();
+        foot();
     }
     public static void xzk()
     {
@@ -772,7 +772,7 @@ namespace HtmlTool
         sw.WriteLine("         </select>                                     ");
         sw.WriteLine("      </div>                                           ");
         sw.WriteLine("   </form>                                             ");
-        boot();
+        foot();
     }
     public static void anys()
     {
@@ -797,7 +797,7 @@ namespace HtmlTool
         sw.WriteLine("                                                                        ");
         sw.WriteLine("  <!-- 并不强调是一个按钮，看起来像一个链接，但同时保持按钮的行为 -->   ");
         sw.WriteLine("  <button type='button' class='btn btn-link'>链接按钮</button>          ");
-        boot();
+        foot();
     }
 
     public static void andx()
@@ -843,7 +843,7 @@ namespace HtmlTool
         sw.WriteLine("		  块级的按钮                                                        ");
         sw.WriteLine("	   </button>                                                            ");
         sw.WriteLine("	</p>                                                                    ");
-        boot();
+        foot();
     }
     public static void anjh()
     {
@@ -864,7 +864,7 @@ namespace HtmlTool
         sw.WriteLine("		  激活的原始按钮                                                    ");
         sw.WriteLine("	   </button>                                                            ");
         sw.WriteLine("	</p>                                                                    ");
-        boot();
+        foot();
     }
     public static void anjy()
     {
@@ -901,7 +901,7 @@ namespace HtmlTool
         sw.WriteLine("		  禁用的原始链接                                                                 ");
         sw.WriteLine("	   </a>                                                                              ");
         sw.WriteLine("	</p>                                                                                 ");
-        boot();
+        foot();
     }
     public static void anbq()
     {
@@ -910,7 +910,7 @@ namespace HtmlTool
         sw.WriteLine("    <button class='btn btn-default' type='submit'>按钮</button>       ");
         sw.WriteLine("    <input class='btn btn-default' type='button' value='输入'>        ");
         sw.WriteLine("    <input class='btn btn-default' type='submit' value='提交'>        ");
-        boot();
+        foot();
     }
     public static void tptjyj()
     {
@@ -920,7 +920,7 @@ namespace HtmlTool
         sw.WriteLine("   <p> .img-rounded 类为图片添加圆角 (IE8 不支持):</p>                                            ");
         sw.WriteLine("   <img src='../img/01.jpg' class='img-rounded' alt='Cinque Terre' width='304' height='236'>    ");
         sw.WriteLine(" </div>                                                                                           ");
-        boot();
+        foot();
     }
     public static void tpbwyx()
     {
@@ -930,7 +930,7 @@ namespace HtmlTool
         sw.WriteLine("   <p> .img-rounded 类为图片添加圆角 (IE8 不支持):</p>                                            ");
         sw.WriteLine("   <img src='../img/01.jpg' class='img-circle' alt='Cinque Terre' width='304' height='236'>    ");
         sw.WriteLine(" </div>                                                                                           ");
-        boot();
+        foot();
     }
     public static void sltgn()
     {
@@ -940,7 +940,7 @@ namespace HtmlTool
         sw.WriteLine("   <p> .img-rounded 类为图片添加圆角 (IE8 不支持):</p>                                            ");
         sw.WriteLine("   <img src='../img/01.jpg' class='img-thumbnail' alt='Cinque Terre' width='304' height='236'>    ");
         sw.WriteLine(" </div>                                                                                           ");
-        boot();
+        foot();
     }
     public static void tpxys()
     {
@@ -950,7 +950,7 @@ namespace HtmlTool
         sw.WriteLine("   <p> .img-rounded 类为图片添加圆角 (IE8 不支持):</p>                                            ");
         sw.WriteLine("   <img src='../img/01.jpg' class='img-responsive' alt='Cinque Terre' width='304' height='236'>    ");
         sw.WriteLine(" </div>                                                                                           ");
-        boot();
+        foot();
     }
 
     public static void wbmuted()
@@ -961,7 +961,7 @@ namespace HtmlTool
         sw.WriteLine("	<p class='text-muted'>该段落使用了样式 'text-muted'。</p>                                  ");
         sw.WriteLine("	<a class='text-muted' href='http://www.52pojie.cn'>链接使用了样式 'text-muted'。</a>     ");
         sw.WriteLine("</div>                                                                                       ");
-        boot();
+        foot();
     }
     public static void wbprimary()
     {
@@ -971,7 +971,7 @@ namespace HtmlTool
         sw.WriteLine("	<p class='text-primary'>该段落使用了样式 'text-primary'。</p>                                  ");
         sw.WriteLine("	<a class='text-primary' href='http://www.52pojie.cn'>链接使用了样式 'text-primary'。</a>     ");
         sw.WriteLine("</div>                                                                                       ");
-        boot();
+        foot();
     }
     public static void wbsuccess()
     {
@@ -981,7 +981,7 @@ namespace HtmlTool
         sw.WriteLine("	<p class='text-success'>该段落使用了样式 'text-success'。</p>                                  ");
         sw.WriteLine("	<a class='text-success' href='http://www.52pojie.cn'>链接使用了样式 'text-success'。</a>     ");
         sw.WriteLine("</div>                                                                                       ");
-        boot();
+        foot();
     }
     public static void wbinfo()
     {
@@ -991,7 +991,7 @@ namespace HtmlTool
         sw.WriteLine("	<p class='text-info'>该段落使用了样式 'text-info'。</p>                                  ");
         sw.WriteLine("	<a class='text-info' href='http://www.52pojie.cn'>链接使用了样式 'text-info'。</a>     ");
         sw.WriteLine("</div>                                                                                       ");
-        boot();
+        foot();
     }
     public static void wbwarning()
     {
@@ -1001,7 +1001,7 @@ namespace HtmlTool
         sw.WriteLine("	<p class='text-warning'>该段落使用了样式 'text-warning'。</p>                                  ");
         sw.WriteLine("	<a class='text-warning' href='http://www.52pojie.cn'>链接使用了样式 'text-warning'。</a>     ");
         sw.WriteLine("</div>                                                                                       ");
-        boot();
+        foot();
     }
     public static void wbdanger()
     {
@@ -1011,7 +1011,7 @@ namespace HtmlTool
         sw.WriteLine("	<p class='text-danger'>该段落使用了样式 'text-danger'。</p>                                  ");
         sw.WriteLine("	<a class='text-danger' href='http://www.52pojie.cn'>链接使用了样式 'text-danger'。</a>     ");
         sw.WriteLine("</div>                                                                                       ");
-        boot();
+        foot();
     }
     public static void bgprimary()
     {
@@ -1021,7 +1021,7 @@ namespace HtmlTool
     sw.WriteLine("      <p class='bg-primary'>该段落使用了类 'bg-primary'。</p>                         ");
     sw.WriteLine("      <a class='bg-primary' href='/index.php'>该链接使用了类 'bg-primary'。</a>       ");
     sw.WriteLine("	</div>                                                                            ");
-    boot();
+    foot();
     }
     public static void bgsuccess()
     {
@@ -1031,7 +1031,7 @@ namespace HtmlTool
     sw.WriteLine("      <p class='bg-success'>该段落使用了类 'bg-success'。</p>                         ");
     sw.WriteLine("      <a class='bg-success' href='http://www.52pojie.cn'>该链接使用了类 'bg-success'。</a>       ");
     sw.WriteLine("	</div>                                                                            ");
-    boot();
+    foot();
     }
     public static void bgwarning()
     {
@@ -1041,7 +1041,7 @@ namespace HtmlTool
     sw.WriteLine("      <p class='bg-warning'>该段落使用了类 'bg-warning'。</p>                         ");
     sw.WriteLine("      <a class='bg-warning' href='http://www.52pojie.cn'>该链接使用了类 'bg-warning'。</a>       ");
     sw.WriteLine("	</div>                                                                            ");
-    boot();
+    foot();
     }
     public static void bginfo()
     {
@@ -1051,7 +1051,7 @@ namespace HtmlTool
     sw.WriteLine("      <p class='bg-info'>该段落使用了类 'bg-info'。</p>                         ");
     sw.WriteLine("      <a class='bg-info' href='http://www.52pojie.cn'>该链接使用了类 'bg-info'。</a>       ");
     sw.WriteLine("	</div>                                                                            ");
-    boot();
+    foot();
     }
     public static void bgdanger()
     {
@@ -1061,7 +1061,7 @@ namespace HtmlTool
     sw.WriteLine("      <p class='bg-danger'>该段落使用了类 'bg-danger'。</p>                         ");
     sw.WriteLine("      <a class='bg-danger' href='http://www.52pojie.cn'>该链接使用了类 'bg-danger'。</a>       ");
     sw.WriteLine("	</div>                                                                            ");
-    boot();
+    foot();
     }
 
     public static void gbtb()
@@ -1072,7 +1072,7 @@ namespace HtmlTool
     sw.WriteLine("         &times;                                                   ");
     sw.WriteLine("      </button>                                                    ");
     sw.WriteLine("   </p>                                                            ");
-    boot();
+    foot();
     }
     public static void crf()
     {
@@ -1080,7 +1080,7 @@ namespace HtmlTool
     sw.WriteLine("      <p>插入符实例                       ");
     sw.WriteLine("         <span class='caret'></span>      ");
     sw.WriteLine("      </p>                                ");
-    boot();
+    foot();
     }
     public static void ksfd()
     {
@@ -1091,7 +1091,7 @@ namespace HtmlTool
     sw.WriteLine("   <div class='pull-right'>       ");
     sw.WriteLine("      向右快速浮动                ");
     sw.WriteLine("   </div>                         ");
-    boot();
+    foot();
     }
     public static void nrjz()
     {
@@ -1101,7 +1101,7 @@ namespace HtmlTool
     sw.WriteLine("	      这是 center-block 实例                                                ");
     sw.WriteLine("	   </div>                                                                   ");
     sw.WriteLine("	</div>                                                                      ");
-    boot();
+    foot();
     }
     public static void qcfd()
     {
@@ -1114,7 +1114,7 @@ namespace HtmlTool
     sw.WriteLine("	     向右快速浮动                                                                              ");
     sw.WriteLine("	  </div>                                                                                       ");
     sw.WriteLine(" </div>                                                                                          ");
-    boot();
+    foot();
     }
     public static void xsyc()
     {
@@ -1127,7 +1127,7 @@ namespace HtmlTool
     sw.WriteLine("	      这是 hide class 的实例                                                           ");
     sw.WriteLine("	   </div>                                                                              ");
     sw.WriteLine("	</div>                                                                                 ");
-    boot();
+    foot();
     }
     public static void pmydq()
     {
@@ -1143,7 +1143,7 @@ namespace HtmlTool
     sw.WriteLine("		  <input type='password' class='form-control' placeholder='Password'>    ");
     sw.WriteLine("	   </div>                                                                    ");
     sw.WriteLine("	</div>                                                                       ");
-    boot();
+    foot();
     }
   }
 }
